@@ -3,11 +3,159 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO.Ports;
 using System.IO;
+using System.Configuration;
 
 namespace WJ_M01B
 {
     public partial class Form1 : Form
     {
+        public byte[] programData;//编程数据
+        int totalChannel = 16;//信道总数
+        byte modelIndex = 0;//机型
+        byte[] password = new byte[6];//原始密码
+        byte[] newPassword = new byte[6];//新密码
+        byte[] superPassword = { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };//超级密码
+        string selSerialName = "COM1";//通信端口
+        string defaultAppName = "WJ-M01B";
+        public bool isEnglish;
+
+        //编程数据地址
+        int addrModelIndex = 0x00;
+        public int addrAreaCode = 0x01;
+        int addrFreqBand = 0x02;//频段,4字节
+        int addrVersion = 0x06;//固件版本,3字节
+        int addrGeneralSettings = 0x10;//通用设置,15字节
+        int addrCHIndex = 0x10 + 2;//addrGeneralSettings + 2, 当前信道
+        int addrVolumeLevel = 0x10 + 5;//addrGeneralSettings + 5, 音量等级
+        int addrPassword = 0x20;
+        int addrSuperPassword = 0x28;
+        int addrPowerLow = 0x30;//13字节
+        int addrPowerHigh = 0x40;//13字节
+        int addrMIC = 0x50;//8字节
+        int addrFreqAdjust = 0x58;
+        int addrVolume = 0x60;//16字节
+        int addrChannelInfo = 0x100;//每信道16字节
+
+        public Form1()
+        {
+            InitializeComponent();
+            programData = new byte[addrChannelInfo + totalChannel * 16];
+            programDataDefault();
+            isEnglish = GetAppConfig("languageEnglish") == "en";
+            if(isEnglish)
+                setEnglishText();
+            else
+                setChineseText();
+            displaySet();
+        }
+
+        //机型频段 400-470MHz, 低/高各2字节
+        private void SetFreqBandValue()
+        {
+            int low = 400, high = 470;
+            programData[addrFreqBand + 0] = (byte)(low & 0xFF);
+            programData[addrFreqBand + 1] = (byte)(low >> 8);
+            programData[addrFreqBand + 2] = (byte)(high & 0xFF);
+            programData[addrFreqBand + 3] = (byte)(high >> 8);
+        }
+
+        //程序自身的配置文件 WJ_M01B.exe.config
+        public string GetAppConfig(string strKey)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(Form1).Assembly.Location);
+            KeyValueConfigurationElement element = config.AppSettings.Settings[strKey];
+            return element == null ? null : element.Value;
+        }
+
+        public void UpdateAppConfig(string newKey, string newValue)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(Form1).Assembly.Location);
+            config.AppSettings.Settings.Remove(newKey);
+            config.AppSettings.Settings.Add(newKey, newValue);
+            config.Save(ConfigurationSaveMode.Modified);
+        }
+
+        private void hideControl()
+        {
+            dataGridView1.EndEdit();
+        }
+
+        private void BindDataDel()
+        {
+            dataGridView1.Rows.Clear();
+        }
+
+        private void BindData()
+        {
+            dataGridView1.Rows.Add(totalChannel);
+        }
+
+        private void BindSubaudio()
+        {
+            BindSubaudioItems("关");
+        }
+
+        private void BindSubaudioEn()
+        {
+            BindSubaudioItems("Off");
+        }
+
+        //解码/编码列: 关, 50个CTCSS亚音, 104个DCS数字亚音(正码N, 反码I)
+        private void BindSubaudioItems(string off)
+        {
+            string ctcss = "67.0 69.3 71.9 74.4 77.0 79.7 82.5 85.4 88.5 91.5 94.8 97.4 100.0 103.5 107.2 110.9 114.8 118.8 123.0 127.3 131.8 136.5 141.3 146.2 151.4 156.7 159.8 162.2 165.5 167.9 171.3 173.8 177.3 179.9 183.5 186.2 189.9 192.8 196.6 199.5 203.5 206.5 210.7 218.1 225.7 229.1 233.6 241.8 250.3 254.1";
+            string[] dcs = "023 025 026 031 032 036 043 047 051 053 054 065 071 072 073 074 114 115 116 122 125 131 132 134 143 145 152 155 156 162 165 172 174 205 212 223 225 226 243 244 245 246 251 252 255 261 263 265 266 271 274 306 311 315 325 331 332 343 346 351 356 364 365 371 411 412 413 423 431 432 445 446 452 454 455 462 464 465 466 503 506 516 523 526 532 546 565 606 612 624 627 631 632 654 662 664 703 712 723 731 732 734 743 754".Split(' ');
+            foreach(int col in new int[] { 2, 4 })
+            {
+                DataGridViewComboBoxColumn column = (DataGridViewComboBoxColumn)dataGridView1.Columns[col];
+                column.Items.Clear();
+                column.Items.Add(off);
+                column.Items.AddRange(ctcss.Split(' '));
+                foreach(string code in dcs)
+                    column.Items.Add("D" + code + "N");
+                foreach(string code in dcs)
+                    column.Items.Add("D" + code + "I");
+            }
+        }
+
+        private void BindOtherData()
+        {
+            BindOtherItems("高", "低", "开", "关", "宽", "窄");
+        }
+
+        private void BindOtherDataEn()
+        {
+            BindOtherItems("High", "Low", "On", "Off", "Wide", "Narrow");
+        }
+
+        //功率、扫描、宽/窄、繁忙锁定、亚音跳频、压扩、扰频
+        private void BindOtherItems(string high, string low, string on, string off, string wide, string narrow)
+        {
+            object[][] items = { new object[] { high, low }, new object[] { on, off }, new object[] { wide, narrow },
+                new object[] { on, off }, new object[] { on, off }, new object[] { on, off },
+                new object[] { off, "1", "2", "3", "4", "5", "6", "7", "8" } };
+            for(int i = 0; i < items.Length; i++)
+            {
+                DataGridViewComboBoxColumn column = (DataGridViewComboBoxColumn)dataGridView1.Columns[5 + i];
+                column.Items.Clear();
+                column.Items.AddRange(items[i]);
+            }
+        }
+
+        //显示通用设置
+        public void displaySet()
+        {
+            cbUpShort.SelectedIndex = programData[addrGeneralSettings + 0] & 0x0F;//侧键1短按
+            cbUpLong.SelectedIndex = programData[addrGeneralSettings + 0] >> 4;//侧键1长按
+            cbDownShort.SelectedIndex = programData[addrGeneralSettings + 1] & 0x0F;//侧键2短按
+            cbDownLong.SelectedIndex = programData[addrGeneralSettings + 1] >> 4;//侧键2长按
+            cbVoicePrompt.SelectedIndex = programData[addrGeneralSettings + 3];//语音提示
+            cbVoxLevel.SelectedIndex = programData[addrGeneralSettings + 6];//声控等级
+            cbChAutoLock.SelectedIndex = programData[addrGeneralSettings + 7];//信道自动锁定
+            cbSleepRate.SelectedIndex = programData[addrGeneralSettings + 12];//关断
+            cbTOT.SelectedIndex = programData[addrGeneralSettings + 13];//发射限时
+        }
+
         private int getSubaudioType(int data)
         {
             if(data == 0xFFFF)
