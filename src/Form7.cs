@@ -24,6 +24,10 @@ namespace WJ_M01B
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            //Mono 不把首次键入算作用户编辑, Value 会漏掉它: 按显示的文本取值
+            decimal value;
+            if(decimal.TryParse(nudAreaCode.Text, out value))
+                nudAreaCode.Value = Math.Min(Math.Max(value, nudAreaCode.Minimum), nudAreaCode.Maximum);
             frm.programData[frm.addrAreaCode] = (byte)nudAreaCode.Value;//地区代码
             this.Close();
         }

@@ -128,7 +128,7 @@ namespace WJ_M01B.Tests
             Assert.Equal(5, f.programData[1]);
         }
 
-        // 打开 工厂设置 > 销售区域, 输入 value 后点 button; 返回对话框打开时显示的值
+        // 打开 工厂设置 > 销售区域, 键入 value 后点 button; 返回对话框打开时显示的值
         static int AnswerSaleArea(Form1 f, int value, string button)
         {
             int shown = -1;
@@ -141,7 +141,7 @@ namespace WJ_M01B.Tests
                 timer.Stop();
                 NumericUpDown nud = Find<NumericUpDown>(dialog, "nudAreaCode");
                 shown = (int)nud.Value;
-                nud.Value = value;
+                nud.Text = value.ToString();
                 Find<Button>(dialog, button).PerformClick();
             };
             timer.Start();
