@@ -24,9 +24,9 @@ namespace WJ_M01B
         public int addrAreaCode = 0x01;
         int addrFreqBand = 0x02;//频段,4字节
         int addrVersion = 0x06;//固件版本,3字节
-        int addrGeneralSettings = 0x10;//通用设置,15字节
-        int addrCHIndex = 0x10 + 2;//addrGeneralSettings + 2, 当前信道
-        int addrVolumeLevel = 0x10 + 5;//addrGeneralSettings + 5, 音量等级
+        const int addrGeneralSettings = 0x10;//通用设置,15字节
+        int addrCHIndex = addrGeneralSettings + 2;//当前信道
+        int addrVolumeLevel = addrGeneralSettings + 5;//音量等级
         int addrPassword = 0x20;
         int addrSuperPassword = 0x28;
         int addrPowerLow = 0x30;//13字节
