@@ -51,13 +51,11 @@ namespace WJ_M01B
             e.Graphics.DrawString(gbox.Text, new System.Drawing.Font("宋体", 9, FontStyle.Bold), Brushes.Black, 10, 1);
             SizeF strSizef = e.Graphics.MeasureString(gbox.Text, new System.Drawing.Font("宋体", 9, FontStyle.Bold));
 
-            System.Drawing.Graphics g = e.Graphics;
-
-            g.DrawLine(System.Drawing.Pens.DarkGray, 1, strSizef.Height / 2, 8, strSizef.Height / 2); //左上角到标题
-            g.DrawLine(System.Drawing.Pens.DarkGray, strSizef.Width + 8, strSizef.Height / 2, gbox.Width - 2, strSizef.Height / 2);//标题到右上角
-            g.DrawLine(System.Drawing.Pens.DarkGray, 1, strSizef.Height / 2, 1, gbox.Height - 2);
-            g.DrawLine(System.Drawing.Pens.DarkGray, 1, gbox.Height - 2, gbox.Width - 2, gbox.Height - 2);//右下角到左下角
-            g.DrawLine(System.Drawing.Pens.DarkGray, gbox.Width - 2, strSizef.Height / 2, gbox.Width - 2, gbox.Height - 2);
+            e.Graphics.DrawLine(System.Drawing.Pens.DarkGray, 1, strSizef.Height / 2, 8, strSizef.Height / 2); //左上角到标题
+            e.Graphics.DrawLine(System.Drawing.Pens.DarkGray, strSizef.Width + 8, strSizef.Height / 2, gbox.Width - 2, strSizef.Height / 2);//标题到右上角
+            e.Graphics.DrawLine(System.Drawing.Pens.DarkGray, 1, strSizef.Height / 2, 1, gbox.Height - 2);
+            e.Graphics.DrawLine(System.Drawing.Pens.DarkGray, 1, gbox.Height - 2, gbox.Width - 2, gbox.Height - 2);//右下角到左下角
+            e.Graphics.DrawLine(System.Drawing.Pens.DarkGray, gbox.Width - 2, strSizef.Height / 2, gbox.Width - 2, gbox.Height - 2);
 
         }
 
